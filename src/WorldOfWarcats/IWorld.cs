@@ -1,0 +1,7 @@
+namespace WorldOfWarcats
+{
+    interface IWorld
+    {
+        void Play();
+    }
+}

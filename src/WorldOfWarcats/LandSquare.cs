@@ -1,0 +1,6 @@
+namespace WorldOfWarcats
+{
+    class LandSquare
+    {
+    }
+}

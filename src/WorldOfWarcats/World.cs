@@ -1,0 +1,11 @@
+namespace WorldOfWarcats
+{
+    class World : IWorld
+    {
+        private LandSquare[] fLandSquares = new LandSquare[1024];
+
+        public void Play()
+        {
+        }
+    }
+}
