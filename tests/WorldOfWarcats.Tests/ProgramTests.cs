@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+namespace WorldOfWarcats.Tests
+{
+    public class ProgramTests
+    {
+        [Fact]
+        public void StartDescribesTheSteppeAndEndsOnEnter()
+        {
+            StringWriter output = new StringWriter();
+            Console.SetIn(new StringReader(Environment.NewLine));
+            Console.SetOut(output);
+
+            Assembly.Load("WorldOfWarcats").EntryPoint.Invoke(null, new object[] { new string[0] });
+
+            Assert.Equal("You look around and see a european country side." + Environment.NewLine, output.ToString());
+        }
+    }
+}
