@@ -6,8 +6,7 @@ namespace WorldOfWarcats
     {
         static void Main(string[] args)
         {
-            Game newGame = new Game();
-            newGame.Play();
+            new Game().Play();
             Console.ReadLine();
         }
     }
